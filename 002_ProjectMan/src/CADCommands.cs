@@ -50,6 +50,7 @@ namespace ProjectMan
         [CommandMethod("SysCmd", "AutoLogin", "ZDDL", CommandFlags.Modal)]
         public void AutoLogin(string autoCmd)
         {
+            LoginForm.Instance.AutoLogin(autoCmd);
         }
                 
         /// <summary>

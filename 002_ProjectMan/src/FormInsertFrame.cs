@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Aliyun.OSS;
 using System.Management; //WMI命名空间
 using System.Data.SqlClient;
 

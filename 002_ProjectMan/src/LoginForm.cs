@@ -232,7 +232,7 @@ namespace ProjectMan
             try
             {
                 string userName = ProjectMan.Properties.Settings.Default.UserCD;
-                string psw = ProjectMan.Properties.Settings.Default.PassWord;
+                string psw = DBModel.DESEncrypt.Decrypt(ProjectMan.Properties.Settings.Default.PassWord);
                 sLoginInfo = this.GetLoginInfo();
                 sLoginInfo = DBModel.DESEncrypt.Encrypt(sLoginInfo);
                 if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(psw))

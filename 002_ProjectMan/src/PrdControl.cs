@@ -387,7 +387,7 @@ namespace ProjectMan
 
 		private void btnPrdReport_Click(object sender, EventArgs e)
 		{
-			Common.SendCMD("EXCEL ");
+			Common.SendCMD("Report ");
 		}
 
 		private void btnDwgCheck_Click(object sender, EventArgs e)

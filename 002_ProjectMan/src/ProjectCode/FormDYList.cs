@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Model;
 using CADCLR;
 
 namespace ProjectMan.ProjectCode
