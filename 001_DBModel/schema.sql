@@ -15,3 +15,29 @@ CREATE TABLE IF NOT EXISTS [t_ProductPrdDetail] (
   CodeAddPrefix TEXT, CodePrefix TEXT, CodeIndex INTEGER, CodePostfix TEXT,
   PickBoxNOPrefix TEXT, PickBoxNumber INTEGER, PickBoxNOPostfix TEXT
 );
+CREATE TABLE IF NOT EXISTS [t_Project] (
+  ProjectID INTEGER PRIMARY KEY AUTOINCREMENT,
+  ProjectCode TEXT, ProjectNM TEXT, ProjectPath TEXT, CompanyID INTEGER, SalesEmployeeID INTEGER
+);
+CREATE TABLE IF NOT EXISTS [t_WorkProc] (
+  WorkProcID INTEGER PRIMARY KEY,
+  WorkProcCD TEXT, WorkProcNM TEXT, FormulaID TEXT, Formula TEXT, FormulaNM TEXT, Params TEXT, UOM TEXT,
+  LineTypeCD TEXT, LineTypeNM TEXT, IsSide TEXT
+);
+CREATE TABLE IF NOT EXISTS [t_ProductDefine] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  ProductName TEXT, ItemCD TEXT, ItemNM TEXT, MaterialCD TEXT, MaterialNM TEXT, SurfaceCD TEXT, SurfaceNM TEXT,
+  Thickness INTEGER
+);
+CREATE TABLE IF NOT EXISTS [t_ProductPosition] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  Position TEXT
+);
+CREATE TABLE IF NOT EXISTS [t_ProductDY] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  ProductName TEXT
+);
+CREATE TABLE IF NOT EXISTS [t_ProductPrd] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  PrdName TEXT, PrdCode TEXT, ProjectCode TEXT
+);
