@@ -1,3 +1,4 @@
+using DBModel;
 using Microsoft.Win32;
 using ProductStart.Properties;
 using System;
@@ -161,7 +162,7 @@ namespace ProductStart
                 return false;
             }
 
-            return true;
+            return false;
         }
         #endregion
         /// <summary>
