@@ -19,6 +19,16 @@ namespace ACAD
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += (s, e) => WriteException(e.Exception);
+            // An add-in's own dependencies are found beside it, as AutoCAD's loader finds them.
+            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
+            {
+                foreach (string dir in addInDirs)
+                {
+                    string file = Path.Combine(dir, new AssemblyName(e.Name).Name + ".dll");
+                    if (File.Exists(file)) return Assembly.LoadFrom(file);
+                }
+                return null;
+            };
             HostForm form = new HostForm(AcApp.DocumentManager);
             LoadRegisteredApplications();
             foreach (string arg in args)
@@ -36,6 +46,8 @@ namespace ACAD
                     WriteException(ex);
                 }
         }
+
+        static readonly System.Collections.Generic.List<string> addInDirs = new System.Collections.Generic.List<string>();
 
         static void WriteException(System.Exception ex)
         {
@@ -94,6 +106,7 @@ namespace ACAD
             }
             try
             {
+                addInDirs.Add(Path.GetDirectoryName(path));
                 CommandRegistry.Register(Assembly.LoadFrom(path));
             }
             catch (System.Exception ex)
