@@ -344,6 +344,20 @@ namespace ProjectMan
 
         }
 
+        /// <summary>
+        /// 插入图框
+        /// </summary>
+        [CommandMethod("PrdCmd", "CRTK", "InsertFrame", CommandFlags.Modal)]
+        public void InsertFrameCommand()
+        {
+            // The chosen styles reach the CAD module only when the dialog ends with OK.
+            FormInsertFrame frm = new FormInsertFrame();
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                TKUtilCLR.InsertFrame(frm.mFrameDisplayStyle.ToString(), frm.mFrameInsertStyle.ToString());
+            }
+        }
+
         #endregion
         #endregion
 

@@ -164,6 +164,8 @@ namespace ProjectMan
                             define2.Thickness = thickness;
                         }
                         productsDefine.Add(define2);
+                        // Saved at once, so a later text with the same name is skipped as known.
+                        define2.Add();
                     }
                 }
             }
