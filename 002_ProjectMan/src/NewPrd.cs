@@ -54,10 +54,7 @@ namespace ProjectMan
                 Directory.CreateDirectory(prdPath);
                 PrdDwgPath = Path.Combine(prdPath, name + ".dwg");
                 productPrd.Add();
-                if (ProjectManPaletteSet.gPrdControl != null)
-                {
-                    ProjectManPaletteSet.gPrdControl.InitPrdList();
-                }
+                ProjectControl.UpdateFrame();
             }
             this.DialogResult = DialogResult.OK;
             this.Close();
