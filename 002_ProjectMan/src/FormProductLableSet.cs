@@ -375,7 +375,10 @@ namespace ProjectMan
         /// </summary>
         private void menuStripDYList_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            this.OpenDYEditForm();
+            if (this.OpenDYEditForm())
+            {
+                this.InitProductDYList();
+            }
         }
 
         /// <summary>

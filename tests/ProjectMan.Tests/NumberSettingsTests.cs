@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Acad = Autodesk.AutoCAD.ApplicationServices.Application;
+using Acad = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 using Document = Autodesk.AutoCAD.ApplicationServices.Document;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Runtime;
@@ -61,7 +61,7 @@ namespace ProjectMan.Tests
             ProductBaseDataUtil.MatList = new List<v_bas_material> { new v_bas_material { MaterialCD = "M" + u, MaterialNM = "爵士白" + u + "石" } };
             ProductBaseDataUtil.SurfaceList = new List<v_bas_surface> { new v_bas_surface { SurfaceCD = "S1", SurfaceNM = "光面" } };
             ProductBaseDataUtil.ItemStoneList = new List<v_bas_item_stone> { new v_bas_item_stone { ItemCD = "I1", ItemNM = "规格板" } };
-            Drawing("爵士白" + u + " 光面 20mm", " 爵士白" + u + "  光面 20mm", "木纹" + u + " 30mm");
+            Drawing("爵士白" + u + " 光面 20mm", " 爵士白" + u + "  光面 20mm", "木纹" + u + " 30mm", "客厅" + u + "地面");
 
             Click(new FormProductLableSet(), "tsbImport_Click");
 
@@ -69,6 +69,30 @@ namespace ProjectMan.Tests
             Assert.Equal("爵士白" + u + " 光面 20mm", p.ProductName);
             Assert.Equal(new[] { "M" + u, "S1", "I1" }, new[] { p.MaterialCD, p.SurfaceCD, p.ItemCD });
             Assert.Equal(20, p.Thickness);
+        }
+
+        [Fact]
+        public void DYAdd_ShowsInTheListAtOnce()
+        {
+            FormProductLableSet form = new FormProductLableSet();
+            Click(form, "FormProductLableSet_Load");
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                FormDYInfo dlg = Application.OpenForms.OfType<FormDYInfo>().FirstOrDefault();
+                if (dlg == null || !dlg.Visible) return;
+                Application.Idle -= idle;
+                Get<TextBox>(dlg, "tbProductName").Text = "大样" + u;
+                Get<Button>(dlg, "btnOK").PerformClick();
+            };
+            Application.Idle += idle;
+
+            ToolStripItem add = Get<MenuStrip>(form, "menuStripDYList").Items[0];
+            form.GetType().GetMethod("menuStripDYList_ItemClicked", Any).Invoke(form, new object[] { null, new ToolStripItemClickedEventArgs(add) });
+
+            Application.Idle -= idle;
+            System.Data.DataTable list = (System.Data.DataTable)Get<DataGridView>(form, "dgProductDY").DataSource;
+            Assert.Contains(list.Rows.Cast<System.Data.DataRow>(), r => (string)r["ProductName"] == "大样" + u);
         }
 
         [Fact]

@@ -23,20 +23,21 @@ namespace ProjectMan.Util
         /// </summary>
         public static void PasteProductInfo(string text, ref string material, ref string surface, ref int thickness)
         {
-            foreach (string part in TrimProductInfo(text).Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            string[] parts = TrimProductInfo(text).Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length > 0)
             {
-                Match m = Regex.Match(part, @"^(\d+)(mm|MM|厚)$");
+                material = parts[0];
+            }
+            for (int i = 1; i < parts.Length; i++)
+            {
+                Match m = Regex.Match(parts[i], @"^(\d+)(mm|MM|厚)$");
                 if (m.Success)
                 {
                     thickness = int.Parse(m.Groups[1].Value);
                 }
-                else if (part.EndsWith("面"))
+                else if (parts[i].EndsWith("面"))
                 {
-                    surface = part;
-                }
-                else if (string.IsNullOrEmpty(material))
-                {
-                    material = part;
+                    surface = parts[i];
                 }
             }
         }
