@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using System.Text;
@@ -118,34 +117,6 @@ namespace DBModel
                 strSql.Append(" where " + strWhere);
             }
             return DbHelperSQLite.Query(strSql.ToString());
-        }
-        /// <summary>
-        /// 获得数据列表
-        /// </summary>
-        public List<sal_project> GetModelList(string strWhere)
-        {
-            List<sal_project> modelList = new List<sal_project>();
-            foreach (DataRow row in GetList(strWhere).Tables[0].Rows)
-            {
-                sal_project model = new sal_project();
-                if (row["ProjectID"].ToString() != "")
-                {
-                    model.ProjectID = int.Parse(row["ProjectID"].ToString());
-                }
-                model.ProjectCode = row["ProjectCode"].ToString();
-                model.ProjectNM = row["ProjectNM"].ToString();
-                model.ProjectPath = row["ProjectPath"].ToString();
-                if (row["CompanyID"].ToString() != "")
-                {
-                    model.CompanyID = int.Parse(row["CompanyID"].ToString());
-                }
-                if (row["SalesEmployeeID"].ToString() != "")
-                {
-                    model.SalesEmployeeID = int.Parse(row["SalesEmployeeID"].ToString());
-                }
-                modelList.Add(model);
-            }
-            return modelList;
         }
         #endregion  BasicMethod
     }

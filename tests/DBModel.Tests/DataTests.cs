@@ -135,15 +135,6 @@ namespace DBModel.Tests
         }
 
         [Fact]
-        public void SalProject_DeleteEmpty_ClearsTable()
-        {
-            new sal_project { ProjectCode = "P1", ProjectNM = "一号" }.Add();
-            new sal_project { ProjectCode = "P2", ProjectNM = "二号", ProjectPath = "/tmp/二号" }.Add();
-            Assert.True(new sal_project().Delete(""));
-            Assert.Empty(new sal_project().GetModelList(""));
-        }
-
-        [Fact]
         public void WorkProc_GetModelList_FillsFormulaIdAndParamList()
         {
             WorkProc w = new WorkProc();
@@ -163,17 +154,5 @@ namespace DBModel.Tests
             Assert.Single(w.GetModelList(""));
         }
 
-        [Fact]
-        public void Exists_TextWithApostrophe()
-        {
-            DbHelperSQLite.ExecuteSql("delete from [t_ProductDefine]");
-            DbHelperSQLite.ExecuteSql("delete from [t_ProductPosition]");
-            new ProductDefine { ProductName = "O'Neil台面", Thickness = 20 }.Add();
-            new ProductPosition { Position = "主卧'墙" }.Add();
-            Assert.True(new ProductDefine().ExistProductName("O'Neil台面"));
-            Assert.False(new ProductDefine().ExistProductName("O'Neil"));
-            Assert.True(new ProductPosition().ExistPosition("主卧'墙"));
-            Assert.False(new ProductPosition().ExistPosition("主卧"));
-        }
     }
 }

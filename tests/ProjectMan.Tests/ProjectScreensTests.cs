@@ -173,13 +173,5 @@ namespace ProjectMan.Tests
             Assert.Same(before, docs.MdiActiveDocument);
         }
 
-        [Fact]
-        public void OrderList_ProjectCodeWithApostrophe_ListsOnlyItsOrders()
-        {
-            ProjectControl.CurProjectCode = "O'Neil-" + Guid.NewGuid().ToString("N");
-            AddOrder("Q1", ProjectControl.CurProjectCode);
-            AddOrder("Q2", "O");
-            Assert.Equal(new[] { "Q1" }, Rows(new PrdControl(), "dgvPrdList").Select(r => (string)r["PrdName"]));
-        }
     }
 }

@@ -152,9 +152,9 @@ namespace ProjectMan.Tests
             Assert.Equal(1, ApiHelper.CompanyID);
             Assert.Equal(11, ApiHelper.EmployeeID);
 
-            List<sal_project> projects = new sal_project().GetModelList("");
-            Assert.Equal(new[] { "P2024001", "P2024002" }, projects.Select(p => p.ProjectCode).OrderBy(c => c));
-            Assert.All(projects, p => Assert.True(Directory.Exists(p.ProjectPath) && p.ProjectPath.EndsWith(p.ProjectNM)));
+            System.Data.DataRow[] projects = new sal_project().GetList("").Tables[0].Select();
+            Assert.Equal(new[] { "P2024001", "P2024002" }, projects.Select(p => (string)p["ProjectCode"]).OrderBy(c => c));
+            Assert.All(projects, p => Assert.True(Directory.Exists((string)p["ProjectPath"]) && ((string)p["ProjectPath"]).EndsWith((string)p["ProjectNM"])));
             Assert.NotEmpty(CADCLR.BasicData.MatList);
             Assert.NotEmpty(CADCLR.BasicData.SurfaceList);
             Assert.NotEmpty(CADCLR.BasicData.ItemStoneList);
