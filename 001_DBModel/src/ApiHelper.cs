@@ -14,7 +14,7 @@ namespace DBModel
         public static int CompanyID;
         public static int EmployeeID;
         public static string ServerAddr = ConfigurationManager.AppSettings["ServerAddr"];
-        public static int ServerPort = int.Parse(ConfigurationManager.AppSettings["ServerPort"] ?? "80");
+        public static int ServerPort = int.Parse(ConfigurationManager.AppSettings["ServerPort"]);
 
         public static string ServerUrl
         {
@@ -22,22 +22,14 @@ namespace DBModel
         }
 
         /// <summary>
-        /// Sends the request to the server's url and returns the response body; data is the body
-        /// of a POST. A failed request throws.
+        /// Sends the request to the server's url and returns the response body. A failed request
+        /// throws.
         /// </summary>
         public static string HttpApi(string url, string data, string method)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ServerUrl + url);
             request.Method = method.ToUpper();
             request.ContentType = "application/json";
-            if (request.Method != "GET" && !string.IsNullOrEmpty(data))
-            {
-                byte[] bytes = Encoding.UTF8.GetBytes(data);
-                using (Stream reqStream = request.GetRequestStream())
-                {
-                    reqStream.Write(bytes, 0, bytes.Length);
-                }
-            }
             using (WebResponse response = request.GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {

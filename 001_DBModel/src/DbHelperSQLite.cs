@@ -21,12 +21,7 @@ namespace DBModel
             {
                 if (connectionString == null)
                 {
-                    string dbPath = ConfigurationManager.AppSettings["SQLiteDB"];
-                    if (string.IsNullOrEmpty(dbPath))
-                    {
-                        dbPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "BelvaNor", "CAD", "ProjectMan.db");
-                    }
-                    dbPath = Path.GetFullPath(Environment.ExpandEnvironmentVariables(dbPath));
+                    string dbPath = Path.GetFullPath(Environment.ExpandEnvironmentVariables(ConfigurationManager.AppSettings["SQLiteDB"]));
                     string conn = "Data Source=" + dbPath;
                     if (!File.Exists(dbPath))
                     {

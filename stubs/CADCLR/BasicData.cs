@@ -1,5 +1,6 @@
 // Stand-in for the CAD module's managed API (CADCLR.BasicData, CADCLR.BaseDataUtil) so the plug-in can run here:
-// each call writes what it was handed on the active drawing's command line and keeps it.
+// each call writes what it was handed on the active drawing's command line and keeps it; BaseDataUtil holds the
+// lists the plug-in sets.
 using System.Collections;
 using System.Collections.Generic;
 using DBModel;
@@ -15,7 +16,6 @@ namespace CADCLR
         public static List<WorkProc> WorkProcList;
         public static List<WorkProc> WorkProcDirList;
         public static bool MenuBarLoaded;
-        public static int SystemVerType;
         public static bool IsOffline;
 
         public static void InitMat(List<v_bas_material> list) { MatList = list; Log.Write("BasicData.InitMat", list); }
@@ -27,7 +27,6 @@ namespace CADCLR
         public static void LoaMenuBar(int systemVerType)
         {
             MenuBarLoaded = true;
-            SystemVerType = systemVerType;
             Log.Write("BasicData.LoaMenuBar: " + systemVerType);
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for the CAD module's managed API (CADCLR commands: TKUtilCLR, DeepenDesignCmd, ImageCmd, ProductBoxCmd,
 // ProductPrdCmd) so the plug-in can run here: each call writes what it was handed on the active drawing's command
-// line and keeps it; the drawing work itself belongs to the CAD module.
+// line; the drawing work itself belongs to the CAD module.
 using System.Collections.Generic;
 using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
@@ -8,9 +8,6 @@ namespace CADCLR
 {
     public static class TKUtilCLR
     {
-        public static string DisplayStyle;
-        public static string InsertStyle;
-
         /// <summary>The active drawing's texts.</summary>
         public static List<string> GetTextByTK()
         {
@@ -21,8 +18,6 @@ namespace CADCLR
 
         public static void InsertFrame(string displayStyle, string insertStyle)
         {
-            DisplayStyle = displayStyle;
-            InsertStyle = insertStyle;
             Log.Write("TKUtilCLR.InsertFrame: " + displayStyle + ", " + insertStyle);
         }
     }
@@ -61,12 +56,9 @@ namespace CADCLR
 
     public class ProductPrdCmd
     {
-        public static string PrdCode;
-
         /// <summary>The process sheet of an order (the work procs come from BasicData.WorkProcList).</summary>
         public void EXCEL(string prdCode)
         {
-            PrdCode = prdCode;
             Log.Write("ProductPrdCmd.EXCEL: " + prdCode + ", " + (BasicData.WorkProcList == null ? 0 : BasicData.WorkProcList.Count) + " work procs");
         }
 

@@ -4,7 +4,7 @@ using System.Reflection;
 using Autodesk.AutoCAD.Runtime;
 using ProjectMan.Util;
 using Xunit;
-using Acad = Autodesk.AutoCAD.ApplicationServices.Application;
+using Acad = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace ProjectMan.Tests
 {

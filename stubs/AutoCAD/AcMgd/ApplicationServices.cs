@@ -31,11 +31,6 @@ namespace Autodesk.AutoCAD.ApplicationServices.Core
 
 namespace Autodesk.AutoCAD.ApplicationServices
 {
-    public static class Application
-    {
-        public static DocumentCollection DocumentManager { get { return Core.Application.DocumentManager; } }
-    }
-
     public class DocumentCollection
     {
         readonly List<Document> documents = new List<Document>();

@@ -8,9 +8,9 @@ using System.Text;
 
 namespace Autodesk.AutoCAD.DatabaseServices
 {
-    public enum OpenMode { ForRead, ForWrite, ForNotify }
+    public enum OpenMode { ForRead, ForWrite }
 
-    public enum DxfCode { Start = 0, Text = 1 }
+    public enum DxfCode { Start = 0 }
 
     public enum DwgVersion { Current }
 
@@ -80,12 +80,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public virtual void Close() { }
     }
 
-    public abstract class Entity : DBObject
-    {
-        internal Entity(ObjectId id, OpenMode mode) : base(id, mode) { }
-    }
-
-    public class DBText : Entity
+    public class DBText : DBObject
     {
         string textString;
 

@@ -8,21 +8,20 @@ using Autodesk.AutoCAD.DatabaseServices;
 
 namespace Autodesk.AutoCAD.EditorInput
 {
-    public enum PromptStatus { OK, Cancel, Error, None }
+    public enum PromptStatus { OK, Error }
 
     public class SelectionSet
     {
         readonly ObjectId[] ids;
         internal SelectionSet(ObjectId[] ids) { this.ids = ids; }
-        public int Count { get { return ids.Length; } }
         public ObjectId[] GetObjectIds() { return (ObjectId[])ids.Clone(); }
     }
 
     public class PromptSelectionResult
     {
-        internal PromptSelectionResult(List<ObjectId> ids, PromptStatus none)
+        internal PromptSelectionResult(List<ObjectId> ids)
         {
-            Status = ids.Count > 0 ? PromptStatus.OK : none;
+            Status = ids.Count > 0 ? PromptStatus.OK : PromptStatus.Error;
             Value = ids.Count > 0 ? new SelectionSet(ids.ToArray()) : null;
         }
         public PromptStatus Status { get; }
@@ -66,12 +65,7 @@ namespace Autodesk.AutoCAD.EditorInput
         /// <summary>The pick-first set; with none, every text of the drawing (no prompting here).</summary>
         public PromptSelectionResult GetSelection()
         {
-            return new PromptSelectionResult(pickFirst.Count > 0 ? pickFirst : AllTexts(), PromptStatus.Error);
-        }
-
-        public PromptSelectionResult SelectImplied()
-        {
-            return new PromptSelectionResult(pickFirst, PromptStatus.Error);
+            return new PromptSelectionResult(pickFirst.Count > 0 ? pickFirst : AllTexts());
         }
 
         /// <summary>Every entity matching the filter; the drawing holds only TEXT entities.</summary>
@@ -80,8 +74,8 @@ namespace Autodesk.AutoCAD.EditorInput
             foreach (TypedValue tv in filter.Value)
                 if (tv.TypeCode == (short)DxfCode.Start
                     && Array.IndexOf(tv.Value.ToString().ToUpperInvariant().Split(','), "TEXT") < 0)
-                    return new PromptSelectionResult(new List<ObjectId>(), PromptStatus.Error);
-            return new PromptSelectionResult(AllTexts(), PromptStatus.Error);
+                    return new PromptSelectionResult(new List<ObjectId>());
+            return new PromptSelectionResult(AllTexts());
         }
 
         List<ObjectId> AllTexts()

@@ -15,12 +15,10 @@ namespace Autodesk.AutoCAD.Runtime
     {
         public CommandMethodAttribute(string groupName, string globalName, string localizedNameId, CommandFlags flags)
         {
-            GroupName = groupName; GlobalName = globalName; LocalizedNameId = localizedNameId; Flags = flags;
+            GlobalName = globalName; LocalizedNameId = localizedNameId;
         }
-        public string GroupName { get; }
         public string GlobalName { get; }
         public string LocalizedNameId { get; }
-        public CommandFlags Flags { get; }
     }
 
     [AttributeUsage(AttributeTargets.Method)]
@@ -67,7 +65,7 @@ namespace Autodesk.AutoCAD.Runtime
         {
             foreach (string token in commandLine.Split(new[] { ' ', '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                Document doc = Application.DocumentManager.MdiActiveDocument;
+                Document doc = ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
                 string name = token.Trim('(', ')');
                 MethodInfo m;
                 bool lisp = false;
