@@ -50,11 +50,8 @@ namespace ApiServer
 
         static void Handle(HttpListenerContext ctx)
         {
-            string raw = ctx.Request.RawUrl;
-            int qm = raw.IndexOf('?');
-            string path = (qm < 0 ? raw : raw.Substring(0, qm)).TrimEnd('/').ToLowerInvariant();
-            Dictionary<string, string> q = ParseQuery(qm < 0 ? "" : raw.Substring(qm + 1));
-            Func<string, string> arg = k => q.ContainsKey(k) ? q[k] : "";
+            string path = ctx.Request.Url.AbsolutePath.TrimEnd('/').ToLowerInvariant();
+            Func<string, string> arg = k => ctx.Request.QueryString[k] ?? "";
 
             switch (path)
             {
@@ -166,24 +163,6 @@ namespace ApiServer
                 rows.Add(copy);
             }
             return rows;
-        }
-
-        /// <summary>
-        /// Tolerant of the callers' query strings: empty pairs ("?&amp;a=", "&amp;&amp;b=") are skipped.
-        /// </summary>
-        static Dictionary<string, string> ParseQuery(string query)
-        {
-            Dictionary<string, string> q = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            foreach (string pair in query.Split('&'))
-            {
-                if (pair.Length == 0)
-                    continue;
-                int eq = pair.IndexOf('=');
-                string key = eq < 0 ? pair : pair.Substring(0, eq);
-                string value = eq < 0 ? "" : pair.Substring(eq + 1);
-                q[Uri.UnescapeDataString(key)] = Uri.UnescapeDataString(value.Replace('+', ' '));
-            }
-            return q;
         }
 
         static void Json(HttpListenerContext ctx, object body)
