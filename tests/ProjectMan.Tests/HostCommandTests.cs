@@ -1,9 +1,9 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Autodesk.AutoCAD.Runtime;
 using ProjectMan.Util;
 using Xunit;
+using static ProjectMan.Tests.Handlers;
 using Acad = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace ProjectMan.Tests
@@ -26,12 +26,6 @@ namespace ProjectMan.Tests
             int start = editor.History.Length;
             action();
             return editor.History.Substring(start);
-        }
-
-        static void Click(object control, string handler)
-        {
-            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]

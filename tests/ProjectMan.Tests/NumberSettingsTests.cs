@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Acad = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 using Document = Autodesk.AutoCAD.ApplicationServices.Document;
@@ -10,6 +9,7 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Runtime;
 using DBModel;
 using Xunit;
+using static ProjectMan.Tests.Handlers;
 
 // The screens share static state (base data lists, the active drawing), so tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -22,18 +22,7 @@ namespace ProjectMan.Tests
     /// </summary>
     public class NumberSettingsTests
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly string u = Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
-        }
-
-        static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>Opens a drawing holding these texts (the stand-in's plain-text drawing file).</summary>
         static Document Drawing(params string[] texts)

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DBModel;
 using ProjectMan;
 using Xunit;
+using static ProjectMan.Tests.Handlers;
 
 namespace ProjectMan.Tests
 {
@@ -15,7 +16,6 @@ namespace ProjectMan.Tests
     /// </summary>
     public class ProjectScreensTests : IDisposable
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         readonly string dir = Path.Combine(Path.GetTempPath(), "pm-screens-" + Guid.NewGuid().ToString("N"));
         readonly string oldDir = Environment.CurrentDirectory;
 
@@ -38,16 +38,6 @@ namespace ProjectMan.Tests
         static void SetPalette(string field, object value)
         {
             typeof(ProjectControl).Assembly.GetType("ProjectMan.ProjectManPaletteSet").GetField(field).SetValue(null, value);
-        }
-
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
-        }
-
-        static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
         static DataRow[] Rows(Control owner, string grid)

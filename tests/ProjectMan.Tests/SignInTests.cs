@@ -6,11 +6,11 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DBModel;
 using Xunit;
+using static ProjectMan.Tests.Handlers;
 
 namespace ProjectMan.Tests
 {
@@ -48,7 +48,6 @@ namespace ProjectMan.Tests
     /// </summary>
     public class SignInTests : IClassFixture<SignInServerFixture>, IDisposable
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly string dir = Path.Combine(Path.GetTempPath(), "pm-signin-" + Guid.NewGuid().ToString("N"));
         readonly string oldDir = Environment.CurrentDirectory;
         readonly LoginForm form = LoginForm.Instance;
@@ -75,7 +74,7 @@ namespace ProjectMan.Tests
 
         T Field<T>(string name)
         {
-            return (T)typeof(LoginForm).GetField(name, Any).GetValue(form);
+            return Get<T>(form, name);
         }
 
         object Call(string name, params object[] args)
