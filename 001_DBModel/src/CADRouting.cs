@@ -416,8 +416,6 @@ namespace DBModel
         /// </summary>
         public bool Update()
         {
-            // Only the columns listed here are written. SideFormulaNM, SideFormulaType,
-            // SideFormula and IsSide keep their stored values whatever the object holds.
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update [t_CADRouting] set ");
             strSql.Append("CADItemID=@CADItemID,");
@@ -430,7 +428,11 @@ namespace DBModel
             strSql.Append("Params=@Params,");
             strSql.Append("Formula=@Formula,");
             strSql.Append("SideGraphicID=@SideGraphicID,");
-            strSql.Append("SideFormulaID=@SideFormulaID");
+            strSql.Append("SideFormulaID=@SideFormulaID,");
+            strSql.Append("SideFormulaNM=@SideFormulaNM,");
+            strSql.Append("SideFormulaType=@SideFormulaType,");
+            strSql.Append("SideFormula=@SideFormula,");
+            strSql.Append("IsSide=@IsSide");
             strSql.Append(" where CADRoutingID=@CADRoutingID ");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@CADItemID", DbType.Int32,8),
@@ -444,6 +446,10 @@ namespace DBModel
 					new SQLiteParameter("@Formula", DbType.String),
 					new SQLiteParameter("@SideGraphicID", DbType.Int32,8),
 					new SQLiteParameter("@SideFormulaID", DbType.Int32,8),
+					new SQLiteParameter("@SideFormulaNM", DbType.String),
+					new SQLiteParameter("@SideFormulaType", DbType.Int32,8),
+					new SQLiteParameter("@SideFormula", DbType.String),
+					new SQLiteParameter("@IsSide", DbType.String),
 					new SQLiteParameter("@CADRoutingID", DbType.Int32,8)};
             parameters[0].Value = CADItemID;
             parameters[1].Value = SerialNO;
@@ -456,7 +462,11 @@ namespace DBModel
             parameters[8].Value = Formula;
             parameters[9].Value = SideGraphicID;
             parameters[10].Value = SideFormulaID;
-            parameters[11].Value = CADRoutingID;
+            parameters[11].Value = SideFormulaNM;
+            parameters[12].Value = SideFormulaType;
+            parameters[13].Value = SideFormula;
+            parameters[14].Value = IsSide;
+            parameters[15].Value = CADRoutingID;
 
             int rows = DbHelperSQLite.ExecuteSql(strSql.ToString(), parameters);
             // Returns true only when at least one row matched CADRoutingID. An id that is not in

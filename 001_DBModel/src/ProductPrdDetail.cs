@@ -832,6 +832,8 @@ namespace DBModel
             strSql.Append("Size2=@Size2,");
             strSql.Append("RSize2=@RSize2,");
             strSql.Append("Size3=@Size3,");
+            strSql.Append("RSize3=@RSize3,");
+            strSql.Append("Size4=@Size4,");
             strSql.Append("RSize4=@RSize4,");
             strSql.Append("Model=@Model,");
             strSql.Append("CItemCD=@CItemCD,");
@@ -882,6 +884,8 @@ namespace DBModel
 					new SQLiteParameter("@MaterialNM", DbType.String),
 					new SQLiteParameter("@ProcNote", DbType.String),
                     new SQLiteParameter("@CADItemID", DbType.Int32,8),
+					new SQLiteParameter("@RSize3", DbType.String),
+					new SQLiteParameter("@Size4", DbType.Double,8),
 					new SQLiteParameter("@CADDetailID", DbType.Int32,8)};
             parameters[0].Value = PCADItemID;
             parameters[1].Value = CADID;
@@ -916,7 +920,9 @@ namespace DBModel
             parameters[30].Value = MaterialNM;
             parameters[31].Value = ProcNote;
             parameters[32].Value = CADItemID;
-            parameters[33].Value = CADDetailID;
+            parameters[33].Value = RSize3;
+            parameters[34].Value = Size4;
+            parameters[35].Value = CADDetailID;
 
 			int rows=DbHelperSQLite.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
@@ -978,7 +984,7 @@ namespace DBModel
 		{
 			
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select CADDetailID,CADItemID,PCADItemID,CADID,PartNO,DrawingNO,Position,ItemCD,ItemNM,ItemEM,MaterialCD,MaterialNM,CMaterialNM,MaterialEM,SurfaceCD,SurfaceNM,Size1,RSize1,Size2,RSize2,Size3,RSize4,Model,CItemCD,Number,Qty,UOM,CADQty,QtyType,PackageNO,CheckLines,IsSuit,Issplice,ProcNote ");
+            strSql.Append("select CADDetailID,CADItemID,PCADItemID,CADID,PartNO,DrawingNO,Position,ItemCD,ItemNM,ItemEM,MaterialCD,MaterialNM,CMaterialNM,MaterialEM,SurfaceCD,SurfaceNM,Size1,RSize1,Size2,RSize2,Size3,RSize3,Size4,RSize4,Model,CItemCD,Number,Qty,UOM,CADQty,QtyType,PackageNO,CheckLines,IsSuit,Issplice,ProcNote ");
             strSql.Append(" FROM [t_ProductPrdDetail] ");
             strSql.Append(" where CADDetailID=@CADDetailID ");
 			SQLiteParameter[] parameters = {
@@ -1071,6 +1077,14 @@ namespace DBModel
                 if (ds.Tables[0].Rows[0]["Size3"] != null && ds.Tables[0].Rows[0]["Size3"].ToString() != "")
                 {
                     Size3 = double.Parse(ds.Tables[0].Rows[0]["Size3"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["RSize3"] != null)
+                {
+                    RSize3 = ds.Tables[0].Rows[0]["RSize3"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["Size4"] != null && ds.Tables[0].Rows[0]["Size4"].ToString() != "")
+                {
+                    Size4 = double.Parse(ds.Tables[0].Rows[0]["Size4"].ToString());
                 }
                 if (ds.Tables[0].Rows[0]["RSize4"] != null)
                 {

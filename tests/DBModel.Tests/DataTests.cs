@@ -38,11 +38,15 @@ namespace DBModel.Tests
 
             loaded.Qty = 4;
             loaded.ItemNM = "台面";
+            loaded.SideFormulaNM = "磨边";
+            loaded.SideFormulaType = 5;
+            loaded.IsSide = "0";
             Assert.True(loaded.Update());
             CADRouting again = new CADRouting();
             again.GetModel(id);
             Assert.Equal(4, again.Qty);
             Assert.Equal("台面", again.ItemNM);
+            Assert.Equal(new object[] { "磨边", 5, "0" }, new object[] { again.SideFormulaNM, again.SideFormulaType, again.IsSide });
 
             r.AddList(new List<CADRouting> { new CADRouting { ItemCD = "I2" }, new CADRouting { ItemCD = "I3" } });
             Assert.Equal(3, r.GetList("").Tables[0].Rows.Count);
@@ -74,11 +78,15 @@ namespace DBModel.Tests
 
             loaded.MaterialNM = "黑金沙";
             loaded.Qty = 3;
+            loaded.Size4 = 30;
+            loaded.RSize3 = "r3b";
             Assert.True(loaded.Update());
             ProductPrdDetail again = new ProductPrdDetail();
             again.GetModel(id);
             Assert.Equal("黑金沙", again.MaterialNM);
             Assert.Equal(3, again.Qty);
+            Assert.Equal(30, again.Size4);
+            Assert.Equal("r3b", again.RSize3);
 
             d.AddList(new List<ProductPrdDetail> { new ProductPrdDetail { PartNO = "P2", CADItemID = 5 }, new ProductPrdDetail { PartNO = "P3" } });
             Assert.Equal(3, d.GetList("", "CADDetailID").Tables[0].Rows.Count);
