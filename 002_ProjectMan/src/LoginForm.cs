@@ -253,6 +253,7 @@ namespace ProjectMan
             }
             catch (Exception )
             {
+                sLoginStatus = LoginStatus.NotLogin;
             }
         }
         private bool UserLogin()
@@ -266,12 +267,14 @@ namespace ProjectMan
             {
                 this.lblMsg.Text = "用户名不能为空！";
                 this.tbUserName.Focus();
+                sLoginStatus = LoginStatus.NotLogin;
                 return false;
             }
             if (string.IsNullOrEmpty(psw))
             {
                 this.lblMsg.Text = "密码不能为空！";
                 this.txtPsw.Focus();
+                sLoginStatus = LoginStatus.NotLogin;
                 return false;
             }
 
@@ -288,6 +291,12 @@ namespace ProjectMan
                         ProjectMan.Properties.Settings.Default.PassWord = DBModel.DESEncrypt.Encrypt(psw);
                         ProjectMan.Properties.Settings.Default.CompanyID = mLoginInfo.CompanyID;
                         ProjectMan.Properties.Settings.Default.UserCD = mLoginInfo.UserCD;
+                    }
+                    else
+                    {
+                        ProjectMan.Properties.Settings.Default.PassWord = "";
+                        ProjectMan.Properties.Settings.Default.CompanyID = 0;
+                        ProjectMan.Properties.Settings.Default.UserCD = "";
                     }
                     ProjectMan.Properties.Settings.Default.Save();
                     sLoginStatus = LoginForm.LoginStatus.OK;

@@ -197,23 +197,27 @@ namespace ProjectMan
                 ProjectList = JSONHelper.JSONToObject<List<sal_project>>(ApiHelper.HttpApi("/api/Project/GetData?CompanyID=" + CompanyID.ToString()+"&SalesEmployeeID="+employeeID,"","GET").Replace(@"\""", "\"").Replace("\r\n", ""));
 
                 // Local project records are cleared and then every fetched project is re-added, so
-                // the local table matches the server list.
-                new sal_project().Delete("");
-                foreach (sal_project pro in ProjectList)
+                // the local table matches the server list. A response that gives no list keeps
+                // the local records.
+                if (ProjectList != null)
                 {
-                    // If ProjectNM is rooted, Path.Combine returns it alone, and ".." segments can
-                    // also leave the base folder. The check keeps folder creation inside the base
-                    // folder. A project that fails the check is still added, without ProjectPath
-                    // set here.
-                    string projectPath = Path.Combine("D:\\项目文件", pro.ProjectNM);
-                    if (IsUnderDirectory("D:\\项目文件", projectPath))
+                    new sal_project().Delete("");
+                    foreach (sal_project pro in ProjectList)
                     {
-                        pro.ProjectPath = projectPath;
-                        Directory.CreateDirectory(pro.ProjectPath);
+                        // If ProjectNM is rooted, Path.Combine returns it alone, and ".." segments can
+                        // also leave the base folder. The check keeps folder creation inside the base
+                        // folder. A project that fails the check is still added, without ProjectPath
+                        // set here.
+                        string projectPath = Path.Combine("D:\\项目文件", pro.ProjectNM);
+                        if (IsUnderDirectory("D:\\项目文件", projectPath))
+                        {
+                            pro.ProjectPath = projectPath;
+                            Directory.CreateDirectory(pro.ProjectPath);
+                        }
+
+
+                        pro.Add();
                     }
-
-
-                    pro.Add();
                 }
 
 
@@ -298,10 +302,15 @@ namespace ProjectMan
         /// <summary>
         /// For each material with a PictureURL, OSS.getUrl gives a local source path. If that file
         /// exists, it is copied under the common application data folder and PictureURL is pointed
-        /// at the copy. Entries whose source file is missing keep their original value.
+        /// at the copy. Entries whose source file is missing keep their original value. With no
+        /// material list there is nothing to copy.
         /// </summary>
         public static void DownloadMatPic()
         {
+            if (MatList == null)
+            {
+                return;
+            }
             for (int i = 0; i < MatList.Count; i++)
             {
                 v_bas_material mat = MatList[i];

@@ -95,6 +95,7 @@ namespace ProjectMan.Tests
             Fill("", "123456", true);
             Assert.False((bool)Call("UserLogin"));
             Assert.Equal("用户名不能为空！", Field<Label>("lblMsg").Text);
+            Assert.Equal(LoginForm.LoginStatus.NotLogin, form.GetLoginStatus());
             Fill("zhangsan", "", true);
             Assert.False((bool)Call("UserLogin"));
             Assert.Equal("密码不能为空！", Field<Label>("lblMsg").Text);
@@ -132,6 +133,16 @@ namespace ProjectMan.Tests
             settings.Reload();
             Assert.Equal("", (string)settings["PassWord"]);
             Assert.Equal(0, (int)settings["CompanyID"]);
+            Assert.Equal("", (string)settings["UserCD"]);
+
+            // 记住密码 unticked: a password saved before is forgotten.
+            settings["PassWord"] = DESEncrypt.Encrypt("123456");
+            settings["UserCD"] = "U001";
+            settings.Save();
+            Fill("zhangsan", "123456", false);
+            Assert.True((bool)Call("UserLogin"));
+            settings.Reload();
+            Assert.Equal("", (string)settings["PassWord"]);
             Assert.Equal("", (string)settings["UserCD"]);
         }
 
@@ -184,6 +195,32 @@ namespace ProjectMan.Tests
             Assert.False(File.Exists(Path.GetFullPath(Path.Combine(baseDir, "..", outside))));
             File.Delete(Path.Combine(oss, "../" + outside));
             File.Delete(Path.Combine(baseDir, "..\\" + outside));
+
+            // A server that answers with no body: the local projects stay, and there is no material list to copy.
+            int port = ApiHelper.ServerPort;
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            ApiHelper.ServerPort = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            HttpListener empty = new HttpListener();
+            empty.Prefixes.Add(ApiHelper.ServerUrl + "/");
+            empty.Start();
+            new Thread(() => { while (true) empty.GetContext().Response.Close(); }) { IsBackground = true }.Start();
+            // An error's message box is closed at once, so a failure ends the test instead of waiting.
+            EventHandler dismiss = (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+            Application.Idle += dismiss;
+            try
+            {
+                Assert.True(ProductBaseDataUtil.InitBaseData(1));
+                Assert.Null(ProductBaseDataUtil.MatList);
+                ProductBaseDataUtil.DownloadMatPic();
+            }
+            finally
+            {
+                Application.Idle -= dismiss;
+                ApiHelper.ServerPort = port;
+            }
+            Assert.Equal(projects.Length, new sal_project().GetList("").Tables[0].Rows.Count);
         }
     }
 }
