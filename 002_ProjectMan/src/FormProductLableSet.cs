@@ -177,7 +177,7 @@ namespace ProjectMan
             try
             {
                 // The grid is only ever bound to a DataTable here, so the cast holds. On any error
-                // during loading the grid keeps whatever state it reached and no message is shown.
+                // during loading the grid keeps whatever state it reached and the error is shown.
                 DataTable tableSource = (DataTable)this.dgvProductDefine.DataSource;
                 if (tableSource != null)
                 {
@@ -191,8 +191,9 @@ namespace ProjectMan
                 string strWhere = "";
                 this.dgvProductDefine.DataSource = define.GetList(strWhere).Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -211,8 +212,9 @@ namespace ProjectMan
                 string strWhere = "";
                 this.dgProductDY.DataSource = dy.GetList(strWhere).Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -231,8 +233,9 @@ namespace ProjectMan
                 string strWhere = "";
                 this.dgvProductPosition.DataSource = position.GetList(strWhere).Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -276,10 +279,8 @@ namespace ProjectMan
                 // A fresh position object is made for each text, so one text's Position value
                 // never carries into the next Add.
                 DBModel.ProductPosition productPosition = new DBModel.ProductPosition();
-                // Only texts that are not already stored as a position and do not contain "编号前"
-                // are considered. The existence check sees the text as found, before the
-                // drawing-type words below are removed.
-                if ((productPosition.ExistPosition(strProductPositon) == false) && (strProductPositon.IndexOf("编号前") < 0))
+                // Only texts that do not contain "编号前" are considered.
+                if (strProductPositon.IndexOf("编号前") < 0)
                 {
                     // Drawing-type words are stripped so only the place name is kept. For example,
                     // "主卧立面图" becomes "主卧".
@@ -289,11 +290,11 @@ namespace ProjectMan
                     strProductPositon = strProductPositon.Replace("平面图", "");
                     strProductPositon = strProductPositon.Replace("排板图", "");
                     strProductPositon = strProductPositon.Replace("索引图", "");
-                    // After stripping, the text is stored only if it still contains one of the
-                    // room or surface keywords (wall, floor, entrance, door, elevation, window,
-                    // bathroom, kitchen, bedroom, washroom, clothes, hall, stair). Texts like "主卧"
-                    // pass through "卧".
-                    if ((((((((((((((strProductPositon.IndexOf("墙") >= 0) || (strProductPositon.IndexOf("地面") >= 0)) || (strProductPositon.IndexOf("玄关") >= 0)) || (strProductPositon.IndexOf("门") >= 0)) || (strProductPositon.IndexOf("立面") >= 0)) || (strProductPositon.IndexOf("窗") >= 0)) || (strProductPositon.IndexOf("卫") >= 0)) || (strProductPositon.IndexOf("厨") >= 0)) || (strProductPositon.IndexOf("卧") >= 0)) || (strProductPositon.IndexOf("洗手") >= 0)) || (strProductPositon.IndexOf("衣") >= 0)) || (strProductPositon.IndexOf("厅") >= 0)) || (strProductPositon.IndexOf("梯") >= 0)))
+                    // After stripping, the text is stored only if it is not already stored as a
+                    // position and still contains one of the room or surface keywords (wall,
+                    // floor, entrance, door, elevation, window, bathroom, kitchen, bedroom,
+                    // washroom, clothes, hall, stair). Texts like "主卧" pass through "卧".
+                    if ((productPosition.ExistPosition(strProductPositon) == false) && ((((((((((((((strProductPositon.IndexOf("墙") >= 0) || (strProductPositon.IndexOf("地面") >= 0)) || (strProductPositon.IndexOf("玄关") >= 0)) || (strProductPositon.IndexOf("门") >= 0)) || (strProductPositon.IndexOf("立面") >= 0)) || (strProductPositon.IndexOf("窗") >= 0)) || (strProductPositon.IndexOf("卫") >= 0)) || (strProductPositon.IndexOf("厨") >= 0)) || (strProductPositon.IndexOf("卧") >= 0)) || (strProductPositon.IndexOf("洗手") >= 0)) || (strProductPositon.IndexOf("衣") >= 0)) || (strProductPositon.IndexOf("厅") >= 0)) || (strProductPositon.IndexOf("梯") >= 0))))
                     {
                         productPosition.Position = strProductPositon;
                         productPosition.Add();

@@ -36,7 +36,7 @@ namespace ProjectMan.Tests
         public void PositionImport_StripsDrawingWords_SkipsNoKeyword_Numbered_AndKnown()
         {
             new ProductPosition { Position = "客厅" + u }.Add();
-            Drawing("主卧" + u + "立面图", "编号前卫生间" + u, "说明" + u + "加工图", "客厅" + u);
+            Drawing("主卧" + u + "立面图", "主卧" + u + "平面图", "编号前卫生间" + u, "说明" + u + "加工图", "客厅" + u);
 
             Click(new FormProductLableSet(), "tsbPositionImport_Click");
 
