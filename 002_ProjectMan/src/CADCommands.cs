@@ -79,6 +79,12 @@ namespace ProjectMan
         [CommandMethod("ProductCmd", "InitUICommand", "InitUI", CommandFlags.Modal)]
         public void InitUICommand()
         {
+            // A later run shows the palette set again, with the tabs it already has.
+            if (ProjectManPaletteSet.ps != null)
+            {
+                ProjectManPaletteSet.ps.Visible = true;
+                return;
+            }
             // Order matters. The first Load call creates the shared palette set, and each later
             // call adds a tab to it, so the project tab is index 0 and Activate(0) selects it.
             ProjectManPaletteSet.LoadMenuPaletteSet();

@@ -359,10 +359,18 @@ namespace ProjectMan
 					string text = Path.Combine(ProjectControl.CurProjectPath, "生产单图纸");
 					text = Path.Combine(text, dataGridViewRow.Cells["PrdName"].Value.ToString() + ".dwg");
 					// The drawing file is removed only when the dialog asks for it. It is removed
-					// before the database row.
+					// before the database row; a drawing that is open in the editor can't be, so it
+					// is kept, the user is told, and the order is still deleted.
 					if (delPrd.DelPrdFile && File.Exists(text))
 					{
-						File.Delete(text);
+						try
+						{
+							File.Delete(text);
+						}
+						catch (IOException ex)
+						{
+							MessageBox.Show(ex.Message, "提示");
+						}
 					}
 					// MultiSelect is off, so SelectedRows[0] is the only selected order.
 					productPrd.Delete(int.Parse(dataGridViewRow.Cells["ID"].Value.ToString()));
