@@ -195,6 +195,7 @@ namespace ProjectMan
             }
             catch (Exception ex)
             {
+                sLoginStatus = LoginStatus.NotLogin;
                 MessageBox.Show(ex.Message);
             }
         }
