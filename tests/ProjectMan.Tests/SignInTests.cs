@@ -21,12 +21,18 @@ namespace ProjectMan.Tests
     {
         private readonly Process server;
 
-        public SignInServerFixture()
+        public static int FreePort()
         {
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
+            return port;
+        }
+
+        public SignInServerFixture()
+        {
+            int port = FreePort();
             string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/ApiServer"));
             server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "bin/Debug/ApiServer.exe") + "\" " + port
                 + " \"" + Path.Combine(dir, "sample-data.json") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
@@ -198,10 +204,7 @@ namespace ProjectMan.Tests
 
             // A server that answers with no body: the local projects stay, and there is no material list to copy.
             int port = ApiHelper.ServerPort;
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            ApiHelper.ServerPort = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            ApiHelper.ServerPort = SignInServerFixture.FreePort();
             HttpListener empty = new HttpListener();
             empty.Prefixes.Add(ApiHelper.ServerUrl + "/");
             empty.Start();
