@@ -21,7 +21,7 @@ namespace DBModel.Tests
         }
 
         [Fact]
-        public void D1_CADRouting_AddLoadUpdateListDelete()
+        public void CADRouting_AddLoadUpdateListDelete()
         {
             CADRouting r = new CADRouting();
             r.Delete("");
@@ -59,7 +59,7 @@ namespace DBModel.Tests
         }
 
         [Fact]
-        public void D2_ProductPrdDetail_AddLoadUpdateListDelete()
+        public void ProductPrdDetail_AddLoadUpdateListDelete()
         {
             ProductPrdDetail d = new ProductPrdDetail();
             d.Delete("");

@@ -15,14 +15,14 @@ using Xunit;
 
 namespace ProductStart.Tests
 {
-    /// <summary>Jobs L1–L3 through SelectCADForm's own methods; Mono's registry stands in for Windows'.</summary>
+    /// <summary>Update check, AutoCAD list and start through SelectCADForm's own methods; Mono's registry stands in for Windows'.</summary>
     public class LauncherTests
     {
         static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         static readonly string Work = Path.Combine(Path.GetTempPath(), "productstart-tests");
 
         [Fact]
-        public void L1_AutoUpdate_OffersNewerVersion_AndRemembersSkip()
+        public void AutoUpdate_OffersNewerVersion_AndRemembersSkip()
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);   // a free loopback port
             l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
@@ -66,7 +66,7 @@ namespace ProductStart.Tests
         }
 
         [Fact]
-        public void L2_LoadCADList_BothViews_OnlyExistingAcad()
+        public void LoadCADList_BothViews_OnlyExistingAcad()
         {
             string acad = MakeAcad();
             Install(@"SOFTWARE\Autodesk\AutoCAD\R90.0\ACAD-T:804", "TestCAD 64", Path.GetDirectoryName(acad));
@@ -92,7 +92,7 @@ namespace ProductStart.Tests
         }
 
         [Fact]
-        public void L3_StartCADProcess_WritesAddIns_AppendsPathsOnce_AboveR19()
+        public void StartCADProcess_WritesAddIns_AppendsPathsOnce_AboveR19()
         {
             string acad = MakeAcad();
             string key90 = @"SOFTWARE\Autodesk\AutoCAD\R90.0\ACAD-T:804", key19 = @"SOFTWARE\Autodesk\AutoCAD\R19.0\ACAD-T:804";

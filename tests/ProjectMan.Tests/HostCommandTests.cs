@@ -9,7 +9,7 @@ using Acad = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 namespace ProjectMan.Tests
 {
     /// <summary>
-    /// Jobs P6 (panel buttons → SendCMD → host) and P11–P13 (commands → CADCLR), then the rules of
+    /// Panel buttons (SendCMD → host) and the design, composing and box-label commands (→ CADCLR), then the rules of
     /// StringUtils and FileUtil.OpenDWG.
     /// </summary>
     public class HostCommandTests

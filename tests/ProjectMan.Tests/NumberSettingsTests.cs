@@ -17,7 +17,7 @@ using static ProjectMan.Tests.Handlers;
 namespace ProjectMan.Tests
 {
     /// <summary>
-    /// Jobs P7 (BHSZ imports), P8/P9 (PZGY then JGD), P10 (CRTK) and P16 (YYZ) through the program's
+    /// BHSZ imports, PZGY then JGD, CRTK and YYZ through the program's
     /// own handlers and commands; a dialog is answered from Application.Idle, never by a user.
     /// </summary>
     public class NumberSettingsTests

@@ -12,7 +12,7 @@ using static ProjectMan.Tests.Handlers;
 namespace ProjectMan.Tests
 {
     /// <summary>
-    /// Jobs P4 (projects) and P5 (orders) through the screens' own handlers; no dialog waits for a user.
+    /// Projects and orders through the screens' own handlers; no dialog waits for a user.
     /// </summary>
     public class ProjectScreensTests : IDisposable
     {
@@ -53,7 +53,7 @@ namespace ProjectMan.Tests
         [Fact]
         public void NewProject_BecomesCurrent_AndListsItsOrders()
         {
-            string name = "工程" + Guid.NewGuid().ToString("N").Substring(0, 8), code = "P4-" + name;
+            string name = "工程" + Guid.NewGuid().ToString("N").Substring(0, 8), code = "PRJ-" + name;
             AddOrder("A1", code);
             PrdControl prd = new PrdControl();
             ProjectControl projects = new ProjectControl();
@@ -76,9 +76,9 @@ namespace ProjectMan.Tests
         [Fact]
         public void Orders_NewListEditDelete_WithAndWithoutDrawing()
         {
-            ProjectControl.CurProjectCode = "P5-" + Guid.NewGuid().ToString("N");
-            ProjectControl.CurProjectPath = Path.Combine(dir, "P5");
-            AddOrder("other", "P5-other");
+            ProjectControl.CurProjectCode = "PRJ-orders-" + Guid.NewGuid().ToString("N");
+            ProjectControl.CurProjectPath = Path.Combine(dir, "orders");
+            AddOrder("other", "PRJ-other");
             Form host = new Form();
             PrdControl prd = new PrdControl();
             host.Controls.Add(prd);
@@ -88,7 +88,7 @@ namespace ProjectMan.Tests
             Get<TextBox>(np, "tbPrdName").Text = "B1";
             Click(np, "btnOK_Click");
             Assert.Equal(DialogResult.OK, np.DialogResult);
-            Assert.Equal(Path.Combine(dir, "P5", "生产单图纸", "B1.dwg"), np.PrdDwgPath);
+            Assert.Equal(Path.Combine(dir, "orders", "生产单图纸", "B1.dwg"), np.PrdDwgPath);
             Assert.True(Directory.Exists(Path.GetDirectoryName(np.PrdDwgPath)));
             DataRow row = Rows(prd, "dgvPrdList").Single();
             Assert.Equal("B1", row["PrdName"]);
@@ -102,7 +102,7 @@ namespace ProjectMan.Tests
             Assert.Equal("c2", row["PrdCode"]);
 
             // 删除 without the box keeps the drawing; a second order deleted with the box ticked loses it.
-            string b2 = Path.Combine(dir, "P5", "生产单图纸", "B2.dwg");
+            string b2 = Path.Combine(dir, "orders", "生产单图纸", "B2.dwg");
             File.WriteAllText(b2, "B2");
             Delete(prd, false);
             Assert.Empty(Rows(prd, "dgvPrdList"));
@@ -143,8 +143,8 @@ namespace ProjectMan.Tests
         [Fact]
         public void DoubleClick_OpensDrawing_ButNotInProjectWithoutPath()
         {
-            ProjectControl.CurProjectCode = "P5-open-" + Guid.NewGuid().ToString("N");
-            ProjectControl.CurProjectPath = Path.Combine(dir, "P5open");
+            ProjectControl.CurProjectCode = "PRJ-open-" + Guid.NewGuid().ToString("N");
+            ProjectControl.CurProjectPath = Path.Combine(dir, "orders-open");
             NewPrd np = new NewPrd();
             Get<TextBox>(np, "tbPrdName").Text = "C1";
             Click(np, "btnOK_Click");

@@ -50,7 +50,7 @@ namespace ProjectMan.Tests
     }
 
     /// <summary>
-    /// Jobs P1 (sign-in) and P2 (base data at sign-in) through LoginForm.Instance against the server replacement.
+    /// Sign-in and base data at sign-in through LoginForm.Instance against the server replacement.
     /// </summary>
     public class SignInTests : IClassFixture<SignInServerFixture>, IDisposable
     {
