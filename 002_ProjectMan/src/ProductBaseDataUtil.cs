@@ -68,7 +68,7 @@ namespace ProjectMan
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                return false; ;
+                return false;
             }
         }
 
@@ -96,7 +96,7 @@ namespace ProjectMan
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                return false; ;
+                return false;
             }
         }
 
@@ -126,10 +126,10 @@ namespace ProjectMan
                     for (int i = 0; i < WorkProcList.Count; i++)
                     {
                         WorkProc work = WorkProcList[i];
-                        int fromulaid = 0;
-                        if (int.TryParse(work.FormulaID, out fromulaid))
+                        int formulaID = 0;
+                        if (int.TryParse(work.FormulaID, out formulaID))
                         {
-                            WorkProcList[i].nFormulaID = fromulaid;
+                            WorkProcList[i].nFormulaID = formulaID;
                         }
 
                         if (!string.IsNullOrEmpty(work.Params))
@@ -143,7 +143,7 @@ namespace ProjectMan
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                return false; ;
+                return false;
             }
         }
 
@@ -166,7 +166,7 @@ namespace ProjectMan
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                return false; ;
+                return false;
             }
         }
 
@@ -250,10 +250,10 @@ namespace ProjectMan
                     for (int i = 0; i < WorkProcList.Count; i++)
                     {
                         WorkProc work = WorkProcList[i];
-                        int fromulaid = 0;
-                        if (int.TryParse(work.FormulaID, out fromulaid))
+                        int formulaID = 0;
+                        if (int.TryParse(work.FormulaID, out formulaID))
                         {
-                            WorkProcList[i].nFormulaID = fromulaid;
+                            WorkProcList[i].nFormulaID = formulaID;
                         }
 
                         if (!string.IsNullOrEmpty(work.Params))
@@ -294,7 +294,7 @@ namespace ProjectMan
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                return false; ;
+                return false;
             }
         }
 

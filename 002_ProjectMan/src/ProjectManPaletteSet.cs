@@ -47,7 +47,6 @@ namespace ProjectMan
                     gProjectControl = new ProjectControl();
                     ps.Add("工程管理", gProjectControl);
                 }
-                bool flag = ps.Visible;
                 // Makes the set visible on every call, including after the user has closed it.
                 ps.Visible = true;
             }
@@ -78,7 +77,6 @@ namespace ProjectMan
             {
                 ps.Add("报价", new QuoteControl());
             }
-            bool flag = ps.Visible;
             ps.Visible = true;
         }
 
@@ -102,7 +100,6 @@ namespace ProjectMan
                 gPrdControl = new PrdControl();
                 ps.Add("任务单", gPrdControl);
             }
-            bool flag = ps.Visible;
             ps.Visible = true;
         }
 
@@ -124,7 +121,6 @@ namespace ProjectMan
             {
                 ps.Add("结算", new StatementControl());
             }
-            bool flag = ps.Visible;
             ps.Visible = true;
         }
 
@@ -142,7 +138,7 @@ namespace ProjectMan
         {
             // Reads the same key that ps_Save writes. The default is used when nothing has been
             // stored.
-            double dTemp = (double)e.ConfigurationSection.ReadProperty("ProjectManPaletteSet", 22.3d);
+            e.ConfigurationSection.ReadProperty("ProjectManPaletteSet", 22.3d);
         }
         static void ps_Save(object sender, PalettePersistEventArgs e)
         {

@@ -119,13 +119,6 @@ namespace ProductStart
         {
             try
             {
-
-                //更新服务器地址
-                string updateserver = string.Empty;
-
-                //客户端升级文件路径
-                string strclientUrl = string.Empty;
-
                 //获取最新版本信息
                 string strVersion = GetLastVersionInfo(sProductCD);
                 if (!string.IsNullOrEmpty(strVersion))
