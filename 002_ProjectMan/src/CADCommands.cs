@@ -57,10 +57,10 @@ namespace ProjectMan
         /// 打开生产管理系统
         /// </summary>
         [CommandMethod("ERPCmd", "BaseData", "JCSJ", CommandFlags.Modal)]
-        public void OepnSurfaceUrl()
+        public void OpenBaseData()
         {
             // Opens the production management system through the shared login form.
-            LoginForm.Instance.OepnSurfaceUrl();
+            LoginForm.Instance.OpenBaseData();
         }
         #endregion
         #region Project
@@ -69,7 +69,7 @@ namespace ProjectMan
         /// 产品命令
         /// </summary>
         [CommandMethod("ProductCmd", "ProductCommand", "SS", CommandFlags.Modal)]
-        public void MemuCommand()
+        public void MenuCommand()
         {
             MenuForm menuForm = new MenuForm();
             // Show is modeless, so this command returns while the menu form stays open.
@@ -124,7 +124,6 @@ namespace ProjectMan
         [CommandMethod("ProductCmd", "NewPrdCommand", "NewPrd", CommandFlags.Modal)]
         public void NewPrdCommand()
         {
-            string path = string.Empty;
             NewPrd newp = new NewPrd();
             // The production drawing is opened only when the dialog returns OK. Any other result
             // leaves every drawing as it was.
@@ -286,12 +285,12 @@ namespace ProjectMan
         [CommandMethod("NestCmd", "XGT", "PBXGT", CommandFlags.Modal)]
         public void render()
         {
-            ProductPrdCmd ppp = new CADCLR.ProductPrdCmd();
-            ppp.RenderProduct();
+            ProductPrdCmd prdCmd = new CADCLR.ProductPrdCmd();
+            prdCmd.RenderProduct();
         }
         #endregion
 
-        #region 噢噢吧喊
+        #region 产品分箱
         // 生成排版标签
         [CommandMethod("BoxCmd", "CPFX", "ProductBoxLabel", CommandFlags.Modal)]
         public void ProductBoxLabelCmd()
@@ -328,8 +327,8 @@ namespace ProjectMan
             // Reloads the work processes into BasicData before the sheet is built from the task
             // order in PrdControl.CurPrdCode.
             BasicData.InitWorkProc(new DBModel.WorkProc().GetModelList(""));
-            ProductPrdCmd ppp = new CADCLR.ProductPrdCmd();
-            ppp.EXCEL(PrdControl.CurPrdCode);
+            ProductPrdCmd prdCmd = new CADCLR.ProductPrdCmd();
+            prdCmd.EXCEL(PrdControl.CurPrdCode);
         }
         #endregion
 
@@ -343,8 +342,8 @@ namespace ProjectMan
 
             // Runs the same export as the JGD command before the detail dialog is opened.
             BasicData.InitWorkProc(new DBModel.WorkProc().GetModelList(""));
-            ProductPrdCmd ppp = new CADCLR.ProductPrdCmd();
-            ppp.EXCEL(PrdControl.CurPrdCode);
+            ProductPrdCmd prdCmd = new CADCLR.ProductPrdCmd();
+            prdCmd.EXCEL(PrdControl.CurPrdCode);
             FormProductPrdDetail temp = new FormProductPrdDetail();
             temp.ShowDialog();
 
@@ -404,9 +403,8 @@ namespace ProjectMan
             // the caller.
             try
             {
-                // This local ed hides the Editor field for the rest of the method.
-                FormTranslate ed = new FormTranslate();
-                ed.Show();
+                FormTranslate formTranslate = new FormTranslate();
+                formTranslate.Show();
             }
             catch (Autodesk.AutoCAD.Runtime.Exception ex)
             {

@@ -115,7 +115,7 @@ namespace ProjectMan
             sLoginStatus = LoginForm.LoginStatus.NotLogin;
             return true;
         }
-        public bool OepnSurfaceUrl()
+        public bool OpenBaseData()
         {
             if (sLoginStatus != LoginForm.LoginStatus.NotLogin)
             {
@@ -160,8 +160,8 @@ namespace ProjectMan
                     return;
                 }
                 sLoginStatus = LoginForm.LoginStatus.Loging;
-                string need = ApiHelper.HttpApi("/api/UserLogion/UserLogionEx?UserName=" + userName + "&Password=" + DESEncrypt.Encrypt(psw) + "&LoginInfo=" + sLoginInfo, "", "GET");
-                mLoginInfo = JSONHelper.JSONToObject<LoginInfo>(need);
+                string loginJson = ApiHelper.HttpApi("/api/UserLogion/UserLogionEx?UserName=" + userName + "&Password=" + DESEncrypt.Encrypt(psw) + "&LoginInfo=" + sLoginInfo, "", "GET");
+                mLoginInfo = JSONHelper.JSONToObject<LoginInfo>(loginJson);
                 if (mLoginInfo != null && mLoginInfo.LoginResult == 1)
                 {
                     ProjectMan.Properties.Settings.Default.UserName = userName;
@@ -242,8 +242,8 @@ namespace ProjectMan
                     return;
                 }
                 sLoginStatus = LoginStatus.Loging;
-                string need = ApiHelper.HttpApi("/api/UserLogion/UserLogionEx?UserName=" + userName + "&Password=" + DESEncrypt.Encrypt(psw) + "&LoginInfo=" + sLoginInfo, "", "GET");
-                mLoginInfo = JSONHelper.JSONToObject<LoginInfo>(need);
+                string loginJson = ApiHelper.HttpApi("/api/UserLogion/UserLogionEx?UserName=" + userName + "&Password=" + DESEncrypt.Encrypt(psw) + "&LoginInfo=" + sLoginInfo, "", "GET");
+                mLoginInfo = JSONHelper.JSONToObject<LoginInfo>(loginJson);
                 if (mLoginInfo != null && mLoginInfo.LoginResult == 1)
                 {
                     CADCLR.BasicData.Offline(false);
@@ -281,8 +281,8 @@ namespace ProjectMan
 
             try
             {
-                string need = ApiHelper.HttpApi("/api/UserLogion/UserLogionEx?UserName=" + userName + "&Password=" + DESEncrypt.Encrypt(psw) + "&LoginInfo=" + sLoginInfo, "", "GET");
-                mLoginInfo = JSONHelper.JSONToObject<LoginInfo>(need);
+                string loginJson = ApiHelper.HttpApi("/api/UserLogion/UserLogionEx?UserName=" + userName + "&Password=" + DESEncrypt.Encrypt(psw) + "&LoginInfo=" + sLoginInfo, "", "GET");
+                mLoginInfo = JSONHelper.JSONToObject<LoginInfo>(loginJson);
                 if (mLoginInfo != null && mLoginInfo.LoginResult == 1)
                 {
                     ProductBaseDataUtil.InitBaseData(mLoginInfo.CompanyID);//初始化工艺基础数据
