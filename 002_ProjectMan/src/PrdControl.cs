@@ -57,7 +57,7 @@ namespace ProjectMan
 
 		private TableLayoutPanel tableLayoutPanel3;
 
-		private Button btnDrawByParam;
+		private Button btnCurveRemoveDup;
 
 		private Button btnQuickFilter;
 
@@ -141,7 +141,7 @@ namespace ProjectMan
 
 		private Button btnInsertProductBoxLabel;
 
-		private Button btnDelProdectutBoxLabel;
+		private Button btnDelProductBoxLabel;
 
 		private Button btnProductBoxLabel;
 
@@ -175,7 +175,7 @@ namespace ProjectMan
 
 		private Button btnDaBanCut;
 
-		private Button btnAuoNest;
+		private Button btnAutoNest;
 
 		private Button btnXGT;
 
@@ -278,19 +278,19 @@ namespace ProjectMan
 			}
 		}
 
-		private void tsbOpenPrd_Click(object sender, EventArgs e)
+		private void tsbEditPrd_Click(object sender, EventArgs e)
 		{
 			if (dgvPrdList.SelectedRows.Count > 0)
 			{
 				DataGridViewRow dataGridViewRow = dgvPrdList.SelectedRows[0];
-				string text = dataGridViewRow.Cells["PrdName"].Value.ToString();
-				string text2 = dataGridViewRow.Cells["PrdCode"].Value.ToString();
-				string s = dataGridViewRow.Cells["ID"].Value.ToString();
+				string prdName = dataGridViewRow.Cells["PrdName"].Value.ToString();
+				string prdCode = dataGridViewRow.Cells["PrdCode"].Value.ToString();
+				string id = dataGridViewRow.Cells["ID"].Value.ToString();
 				// If the ID cell does not parse, the edit dialog gets 0.
-				int result = 0;
-				int.TryParse(s, out result);
+				int prdID = 0;
+				int.TryParse(id, out prdID);
 				NewPrd newPrd = new NewPrd();
-				newPrd.EditPrd(text, text2, result);
+				newPrd.EditPrd(prdName, prdCode, prdID);
 				if (newPrd.ShowDialog() == DialogResult.OK)
 				{
 					// The list is reloaded only when the dialog returns OK.
@@ -330,14 +330,11 @@ namespace ProjectMan
 			if (e.RowIndex >= 0)
 			{
 				DataGridViewRow dataGridViewRow = dgvPrdList.Rows[e.RowIndex];
-				// Convert.ToString turns a null or DBNull cell into an empty string instead of
-				// throwing.
-				string text = Convert.ToString(dataGridViewRow.Cells["PrdName"].Value);
-				string text2 = Convert.ToString(dataGridViewRow.Cells["PrdCode"].Value);
 				// These statics are shared by every instance. They must be set before OpenCurPrd,
-				// which reads CurPrdName.
-				CurPrdName = text;
-				CurPrdCode = text2;
+				// which reads CurPrdName. Convert.ToString turns a null or DBNull cell into an
+				// empty string instead of throwing.
+				CurPrdName = Convert.ToString(dataGridViewRow.Cells["PrdName"].Value);
+				CurPrdCode = Convert.ToString(dataGridViewRow.Cells["PrdCode"].Value);
 				OpenCurPrd();
 			}
 		}
@@ -356,16 +353,16 @@ namespace ProjectMan
 				{
 					ProductPrd productPrd = new ProductPrd();
 					DataGridViewRow dataGridViewRow = dgvPrdList.SelectedRows[0];
-					string text = Path.Combine(ProjectControl.CurProjectPath, "生产单图纸");
-					text = Path.Combine(text, dataGridViewRow.Cells["PrdName"].Value.ToString() + ".dwg");
+					string dwgPath = Path.Combine(ProjectControl.CurProjectPath, "生产单图纸");
+					dwgPath = Path.Combine(dwgPath, dataGridViewRow.Cells["PrdName"].Value.ToString() + ".dwg");
 					// The drawing file is removed only when the dialog asks for it. It is removed
 					// before the database row; a drawing that is open in the editor can't be, so it
 					// is kept, the user is told, and the order is still deleted.
-					if (delPrd.DelPrdFile && File.Exists(text))
+					if (delPrd.DelPrdFile && File.Exists(dwgPath))
 					{
 						try
 						{
-							File.Delete(text);
+							File.Delete(dwgPath);
 						}
 						catch (IOException ex)
 						{
@@ -433,7 +430,7 @@ namespace ProjectMan
 			Common.SendCMD("KSXZ ");
 		}
 
-		private void btnDrawByParam_Click(object sender, EventArgs e)
+		private void btnCurveRemoveDup_Click(object sender, EventArgs e)
 		{
 			Common.SendCMD("XCX ");
 		}
@@ -448,7 +445,7 @@ namespace ProjectMan
 			Common.SendCMD("CPZDFX ");
 		}
 
-		private void btnDelProdectutBoxLabel_Click(object sender, EventArgs e)
+		private void btnDelProductBoxLabel_Click(object sender, EventArgs e)
 		{
 			Common.SendCMD("SCXH ");
 		}
@@ -488,7 +485,7 @@ namespace ProjectMan
 			Common.SendCMD("ExitSys ");
 		}
 
-		private void btnAuoNest_Click(object sender, EventArgs e)
+		private void btnAutoNest_Click(object sender, EventArgs e)
 		{
 			Common.SendCMD("ZDPB ");
 		}
@@ -536,7 +533,7 @@ namespace ProjectMan
 			tabControlPrd = new System.Windows.Forms.TabControl();
 			tabPageDeepenDesign = new System.Windows.Forms.TabPage();
 			tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-			btnDrawByParam = new System.Windows.Forms.Button();
+			btnCurveRemoveDup = new System.Windows.Forms.Button();
 			btnQuickFilter = new System.Windows.Forms.Button();
 			btnLayerControl = new System.Windows.Forms.Button();
 			btnQuickDim = new System.Windows.Forms.Button();
@@ -575,7 +572,7 @@ namespace ProjectMan
 			button40 = new System.Windows.Forms.Button();
 			button41 = new System.Windows.Forms.Button();
 			btnInsertProductBoxLabel = new System.Windows.Forms.Button();
-			btnDelProdectutBoxLabel = new System.Windows.Forms.Button();
+			btnDelProductBoxLabel = new System.Windows.Forms.Button();
 			Button btnAutoProductBoxLabel = new System.Windows.Forms.Button();
 			btnProductBoxLabel = new System.Windows.Forms.Button();
 			tabPagePrd = new System.Windows.Forms.TabPage();
@@ -588,7 +585,7 @@ namespace ProjectMan
 			btnInsertDaBan = new System.Windows.Forms.Button();
 			btnModifyDaBan = new System.Windows.Forms.Button();
 			btnDaBanCut = new System.Windows.Forms.Button();
-			btnAuoNest = new System.Windows.Forms.Button();
+			btnAutoNest = new System.Windows.Forms.Button();
 			btnXGT = new System.Windows.Forms.Button();
 			btnDelCut = new System.Windows.Forms.Button();
 			btnDownloadMatPic = new System.Windows.Forms.Button();
@@ -739,7 +736,7 @@ namespace ProjectMan
 			tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33f));
 			tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 34f));
 			tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20f));
-			tableLayoutPanel3.Controls.Add(btnDrawByParam, 2, 2);
+			tableLayoutPanel3.Controls.Add(btnCurveRemoveDup, 2, 2);
 			tableLayoutPanel3.Controls.Add(btnQuickFilter, 1, 2);
 			tableLayoutPanel3.Controls.Add(btnLayerControl, 0, 2);
 			tableLayoutPanel3.Controls.Add(btnQuickDim, 2, 1);
@@ -758,14 +755,14 @@ namespace ProjectMan
 			tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25f));
 			tableLayoutPanel3.Size = new System.Drawing.Size(336, 90);
 			tableLayoutPanel3.TabIndex = 1;
-			btnDrawByParam.Dock = System.Windows.Forms.DockStyle.Fill;
-			btnDrawByParam.Location = new System.Drawing.Point(223, 63);
-			btnDrawByParam.Name = "btnDrawByParam";
-			btnDrawByParam.Size = new System.Drawing.Size(110, 24);
-			btnDrawByParam.TabIndex = 10;
-			btnDrawByParam.Text = "删除重叠线";
-			btnDrawByParam.UseVisualStyleBackColor = true;
-			btnDrawByParam.Click += new System.EventHandler(btnDrawByParam_Click);
+			btnCurveRemoveDup.Dock = System.Windows.Forms.DockStyle.Fill;
+			btnCurveRemoveDup.Location = new System.Drawing.Point(223, 63);
+			btnCurveRemoveDup.Name = "btnCurveRemoveDup";
+			btnCurveRemoveDup.Size = new System.Drawing.Size(110, 24);
+			btnCurveRemoveDup.TabIndex = 10;
+			btnCurveRemoveDup.Text = "删除重叠线";
+			btnCurveRemoveDup.UseVisualStyleBackColor = true;
+			btnCurveRemoveDup.Click += new System.EventHandler(btnCurveRemoveDup_Click);
 			btnQuickFilter.Dock = System.Windows.Forms.DockStyle.Fill;
 			btnQuickFilter.Location = new System.Drawing.Point(113, 63);
 			btnQuickFilter.Name = "btnQuickFilter";
@@ -1021,7 +1018,7 @@ namespace ProjectMan
 			tableLayoutPanel6.Controls.Add(button40, 2, 1);
 			tableLayoutPanel6.Controls.Add(button41, 1, 1);
 			tableLayoutPanel6.Controls.Add(btnInsertProductBoxLabel, 0, 1);
-			tableLayoutPanel6.Controls.Add(btnDelProdectutBoxLabel, 2, 0);
+			tableLayoutPanel6.Controls.Add(btnDelProductBoxLabel, 2, 0);
 			tableLayoutPanel6.Controls.Add(btnAutoProductBoxLabel, 1, 0);
 			tableLayoutPanel6.Controls.Add(btnProductBoxLabel, 0, 0);
 			tableLayoutPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1072,14 +1069,14 @@ namespace ProjectMan
 			btnInsertProductBoxLabel.Text = "插入箱号";
 			btnInsertProductBoxLabel.UseVisualStyleBackColor = true;
 			btnInsertProductBoxLabel.Click += new System.EventHandler(btnInsertProductBoxLabel_Click);
-			btnDelProdectutBoxLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-			btnDelProdectutBoxLabel.Location = new System.Drawing.Point(223, 3);
-			btnDelProdectutBoxLabel.Name = "btnDelProdectutBoxLabel";
-			btnDelProdectutBoxLabel.Size = new System.Drawing.Size(110, 24);
-			btnDelProdectutBoxLabel.TabIndex = 2;
-			btnDelProdectutBoxLabel.Text = "删除分箱";
-			btnDelProdectutBoxLabel.UseVisualStyleBackColor = true;
-			btnDelProdectutBoxLabel.Click += new System.EventHandler(btnDelProdectutBoxLabel_Click);
+			btnDelProductBoxLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+			btnDelProductBoxLabel.Location = new System.Drawing.Point(223, 3);
+			btnDelProductBoxLabel.Name = "btnDelProductBoxLabel";
+			btnDelProductBoxLabel.Size = new System.Drawing.Size(110, 24);
+			btnDelProductBoxLabel.TabIndex = 2;
+			btnDelProductBoxLabel.Text = "删除分箱";
+			btnDelProductBoxLabel.UseVisualStyleBackColor = true;
+			btnDelProductBoxLabel.Click += new System.EventHandler(btnDelProductBoxLabel_Click);
 			btnProductBoxLabel.BackColor = System.Drawing.Color.Transparent;
 			btnProductBoxLabel.Dock = System.Windows.Forms.DockStyle.Fill;
 			btnProductBoxLabel.Location = new System.Drawing.Point(3, 3);
@@ -1146,7 +1143,7 @@ namespace ProjectMan
 			tableLayoutPanel8.Controls.Add(btnInsertDaBan, 0, 0);
 			tableLayoutPanel8.Controls.Add(btnModifyDaBan, 1, 0);
 			tableLayoutPanel8.Controls.Add(btnDaBanCut, 2, 0);
-			tableLayoutPanel8.Controls.Add(btnAuoNest, 0, 1);
+			tableLayoutPanel8.Controls.Add(btnAutoNest, 0, 1);
 			tableLayoutPanel8.Controls.Add(btnXGT, 1, 1);
 			tableLayoutPanel8.Controls.Add(btnDelCut, 2, 1);
 			tableLayoutPanel8.Controls.Add(btnDownloadMatPic, 1, 2);
@@ -1184,14 +1181,14 @@ namespace ProjectMan
 			btnDaBanCut.Text = "手工排版";
 			btnDaBanCut.UseVisualStyleBackColor = true;
 			btnDaBanCut.Click += new System.EventHandler(btnDaBanCut_Click);
-			btnAuoNest.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Top);
-			btnAuoNest.Location = new System.Drawing.Point(3, 33);
-			btnAuoNest.Name = "btnAuoNest";
-			btnAuoNest.Size = new System.Drawing.Size(104, 24);
-			btnAuoNest.TabIndex = 16;
-			btnAuoNest.Text = "自动排版";
-			btnAuoNest.UseVisualStyleBackColor = true;
-			btnAuoNest.Click += new System.EventHandler(btnAuoNest_Click);
+			btnAutoNest.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Top);
+			btnAutoNest.Location = new System.Drawing.Point(3, 33);
+			btnAutoNest.Name = "btnAutoNest";
+			btnAutoNest.Size = new System.Drawing.Size(104, 24);
+			btnAutoNest.TabIndex = 16;
+			btnAutoNest.Text = "自动排版";
+			btnAutoNest.UseVisualStyleBackColor = true;
+			btnAutoNest.Click += new System.EventHandler(btnAutoNest_Click);
 			btnXGT.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Top);
 			btnXGT.Location = new System.Drawing.Point(113, 33);
 			btnXGT.Name = "btnXGT";
@@ -1258,7 +1255,7 @@ namespace ProjectMan
 			tsbEditPrd.Size = new System.Drawing.Size(82, 38);
 			tsbEditPrd.Text = "修改";
 			tsbEditPrd.ToolTipText = "修改";
-			tsbEditPrd.Click += new System.EventHandler(tsbOpenPrd_Click);
+			tsbEditPrd.Click += new System.EventHandler(tsbEditPrd_Click);
 			tsbDel.Image = (System.Drawing.Image)resources.GetObject("tsbDel.Image");
 			tsbDel.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			tsbDel.ImageTransparentColor = System.Drawing.Color.Magenta;
