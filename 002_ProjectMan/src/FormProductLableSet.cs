@@ -115,57 +115,56 @@ namespace ProjectMan
                 }
             }
             List<ProductDefine> productsDefine = new List<ProductDefine>();
-            foreach (string str4 in textByTK)
+            foreach (string productText in textByTK)
             {
-                string str3 = str4;
-                string productName = StringUtils.TrimProductInfo(str3);
-                ProductDefine define2 = new ProductDefine();
+                string productName = StringUtils.TrimProductInfo(productText);
+                ProductDefine productDefine = new ProductDefine();
                 // Texts whose trimmed name already exists as a product are skipped.
-                if (!define2.ExistProductName(productName))
+                if (!productDefine.ExistProductName(productName))
                 {
                     // -1 means no thickness was parsed; only a positive value is copied onto the
                     // product.
                     int thickness = -1;
-                    string textToFind = string.Empty;
-                    string str = string.Empty;
-                    StringUtils.PasteProductInfo(str3, ref textToFind, ref str, ref thickness);
+                    string materialText = string.Empty;
+                    string surfaceName = string.Empty;
+                    StringUtils.PasteProductInfo(productText, ref materialText, ref surfaceName, ref thickness);
                     // The first material whose name contains the parsed text wins, so list order
                     // decides between overlapping names. A text with no matching material yields
                     // no product at all.
                     v_bas_material material = ProductBaseDataUtil.MatList.Find(delegate (v_bas_material p)
                     {
-                        return p.MaterialNM.Contains(textToFind);
+                        return p.MaterialNM.Contains(materialText);
                     });
                     if (material != null)
                     {
-                        define2.ProductName = productName;
-                        define2.MaterialCD = material.MaterialCD;
-                        define2.MaterialNM = material.MaterialNM;
+                        productDefine.ProductName = productName;
+                        productDefine.MaterialCD = material.MaterialCD;
+                        productDefine.MaterialNM = material.MaterialNM;
                         // The surface needs an exact name match. Without one the product is still
                         // kept, with surface fields left unset.
-                        v_bas_surface local1 = ProductBaseDataUtil.SurfaceList.Find(delegate (v_bas_surface p)
+                        v_bas_surface surface = ProductBaseDataUtil.SurfaceList.Find(delegate (v_bas_surface p)
                         {
-                            return p.SurfaceNM == str;
+                            return p.SurfaceNM == surfaceName;
                         });
-                        if (local1 != null)
+                        if (surface != null)
                         {
-                            define2.SurfaceCD = local1.SurfaceCD;
-                            define2.SurfaceNM = local1.SurfaceNM;
+                            productDefine.SurfaceCD = surface.SurfaceCD;
+                            productDefine.SurfaceNM = surface.SurfaceNM;
                         }
                         // Every recognised product gets the default item, if one exists.
                         v_bas_item_stone defaultItem = ProductBaseDataUtil.GetDefaultItem();
                         if (defaultItem != null)
                         {
-                            define2.ItemCD = defaultItem.ItemCD;
-                            define2.ItemNM = defaultItem.ItemNM;
+                            productDefine.ItemCD = defaultItem.ItemCD;
+                            productDefine.ItemNM = defaultItem.ItemNM;
                         }
                         if (thickness > 0)
                         {
-                            define2.Thickness = thickness;
+                            productDefine.Thickness = thickness;
                         }
-                        productsDefine.Add(define2);
+                        productsDefine.Add(productDefine);
                         // Saved at once, so a later text with the same name is skipped as known.
-                        define2.Add();
+                        productDefine.Add();
                     }
                 }
             }
@@ -294,7 +293,7 @@ namespace ProjectMan
                     // position and still contains one of the room or surface keywords (wall,
                     // floor, entrance, door, elevation, window, bathroom, kitchen, bedroom,
                     // washroom, clothes, hall, stair). Texts like "主卧" pass through "卧".
-                    if ((productPosition.ExistPosition(strProductPositon) == false) && ((((((((((((((strProductPositon.IndexOf("墙") >= 0) || (strProductPositon.IndexOf("地面") >= 0)) || (strProductPositon.IndexOf("玄关") >= 0)) || (strProductPositon.IndexOf("门") >= 0)) || (strProductPositon.IndexOf("立面") >= 0)) || (strProductPositon.IndexOf("窗") >= 0)) || (strProductPositon.IndexOf("卫") >= 0)) || (strProductPositon.IndexOf("厨") >= 0)) || (strProductPositon.IndexOf("卧") >= 0)) || (strProductPositon.IndexOf("洗手") >= 0)) || (strProductPositon.IndexOf("衣") >= 0)) || (strProductPositon.IndexOf("厅") >= 0)) || (strProductPositon.IndexOf("梯") >= 0))))
+                    if (!productPosition.ExistPosition(strProductPositon) && (strProductPositon.IndexOf("墙") >= 0 || strProductPositon.IndexOf("地面") >= 0 || strProductPositon.IndexOf("玄关") >= 0 || strProductPositon.IndexOf("门") >= 0 || strProductPositon.IndexOf("立面") >= 0 || strProductPositon.IndexOf("窗") >= 0 || strProductPositon.IndexOf("卫") >= 0 || strProductPositon.IndexOf("厨") >= 0 || strProductPositon.IndexOf("卧") >= 0 || strProductPositon.IndexOf("洗手") >= 0 || strProductPositon.IndexOf("衣") >= 0 || strProductPositon.IndexOf("厅") >= 0 || strProductPositon.IndexOf("梯") >= 0))
                     {
                         productPosition.Position = strProductPositon;
                         productPosition.Add();
