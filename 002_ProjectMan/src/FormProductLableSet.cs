@@ -274,28 +274,28 @@ namespace ProjectMan
         {
             foreach (string str in CADCLR.TKUtilCLR.GetTextByTK())
             {
-                string strProductPositon = str;
+                string strProductPosition = str;
                 // A fresh position object is made for each text, so one text's Position value
                 // never carries into the next Add.
                 DBModel.ProductPosition productPosition = new DBModel.ProductPosition();
                 // Only texts that do not contain "编号前" are considered.
-                if (strProductPositon.IndexOf("编号前") < 0)
+                if (strProductPosition.IndexOf("编号前") < 0)
                 {
                     // Drawing-type words are stripped so only the place name is kept. For example,
                     // "主卧立面图" becomes "主卧".
-                    strProductPositon = strProductPositon.Replace("加工图", "");
-                    strProductPositon = strProductPositon.Replace("展开图", "");
-                    strProductPositon = strProductPositon.Replace("立面图", "");
-                    strProductPositon = strProductPositon.Replace("平面图", "");
-                    strProductPositon = strProductPositon.Replace("排板图", "");
-                    strProductPositon = strProductPositon.Replace("索引图", "");
+                    strProductPosition = strProductPosition.Replace("加工图", "");
+                    strProductPosition = strProductPosition.Replace("展开图", "");
+                    strProductPosition = strProductPosition.Replace("立面图", "");
+                    strProductPosition = strProductPosition.Replace("平面图", "");
+                    strProductPosition = strProductPosition.Replace("排板图", "");
+                    strProductPosition = strProductPosition.Replace("索引图", "");
                     // After stripping, the text is stored only if it is not already stored as a
                     // position and still contains one of the room or surface keywords (wall,
                     // floor, entrance, door, elevation, window, bathroom, kitchen, bedroom,
                     // washroom, clothes, hall, stair). Texts like "主卧" pass through "卧".
-                    if (!productPosition.ExistPosition(strProductPositon) && (strProductPositon.IndexOf("墙") >= 0 || strProductPositon.IndexOf("地面") >= 0 || strProductPositon.IndexOf("玄关") >= 0 || strProductPositon.IndexOf("门") >= 0 || strProductPositon.IndexOf("立面") >= 0 || strProductPositon.IndexOf("窗") >= 0 || strProductPositon.IndexOf("卫") >= 0 || strProductPositon.IndexOf("厨") >= 0 || strProductPositon.IndexOf("卧") >= 0 || strProductPositon.IndexOf("洗手") >= 0 || strProductPositon.IndexOf("衣") >= 0 || strProductPositon.IndexOf("厅") >= 0 || strProductPositon.IndexOf("梯") >= 0))
+                    if (!productPosition.ExistPosition(strProductPosition) && (strProductPosition.IndexOf("墙") >= 0 || strProductPosition.IndexOf("地面") >= 0 || strProductPosition.IndexOf("玄关") >= 0 || strProductPosition.IndexOf("门") >= 0 || strProductPosition.IndexOf("立面") >= 0 || strProductPosition.IndexOf("窗") >= 0 || strProductPosition.IndexOf("卫") >= 0 || strProductPosition.IndexOf("厨") >= 0 || strProductPosition.IndexOf("卧") >= 0 || strProductPosition.IndexOf("洗手") >= 0 || strProductPosition.IndexOf("衣") >= 0 || strProductPosition.IndexOf("厅") >= 0 || strProductPosition.IndexOf("梯") >= 0))
                     {
-                        productPosition.Position = strProductPositon;
+                        productPosition.Position = strProductPosition;
                         productPosition.Add();
                     }
                 }

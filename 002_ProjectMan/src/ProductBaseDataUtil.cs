@@ -458,7 +458,7 @@ namespace ProjectMan
             }
         }
 
-        public static bool BindProductPosionCombox(ComboBox cmbItem)
+        public static bool BindProductPositionCombox(ComboBox cmbItem)
         {
             try
             {
